@@ -5,7 +5,7 @@ namespace PowerPointGenerator
     using DocumentFormat.OpenXml;
     using DocumentFormat.OpenXml.Packaging;
 
-    public class Template
+    public partial class Template
     {
         /// <summary>
         /// Fills the given layout part with a complete "Title and Content" layout: a title

@@ -4,7 +4,6 @@ using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Presentation;
 using D = DocumentFormat.OpenXml.Drawing;
-using Dt = DocumentFormat.OpenXml.Drawing.Tables;
 
 namespace PowerPointGenerator
 {
