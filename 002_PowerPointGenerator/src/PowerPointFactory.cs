@@ -37,6 +37,8 @@ namespace PowerPointGenerator
                 SlideId templateSlideId = slideIdList.GetFirstChild<SlideId>();
                 SlidePart templateSlidePart = (SlidePart)presentationPart.GetPartById(templateSlideId.RelationshipId);
                 NotesMasterPart notesMasterPart = notes == null ? null : AddNotesMaster(presentationPart);
+                Shape masterTitle = templateSlidePart.SlideLayoutPart.SlideMasterPart.SlideMaster.CommonSlideData.ShapeTree.Elements<Shape>()
+                    .First(s => s.NonVisualShapeProperties.ApplicationNonVisualDrawingProperties.PlaceholderShape?.Type?.Value == PlaceholderValues.Title);
                 uint slideId = templateSlideId.Id;
 
                 for (int i = 0; i < images.Count; i++)
@@ -49,7 +51,7 @@ namespace PowerPointGenerator
                     Shape title = slidePart.Slide.CommonSlideData.ShapeTree.GetFirstChild<Shape>();
                     title.TextBody.GetFirstChild<A.Paragraph>().PrependChild(new A.Run(new A.Text(Path.GetFileNameWithoutExtension(images[i]))));
 
-                    AddPicture(slidePart, images[i], presentationPart.Presentation.SlideSize);
+                    AddPicture(slidePart, images[i], masterTitle.ShapeProperties.Transform2D, presentationPart.Presentation.SlideSize);
                     if (notesMasterPart != null)
                     {
                         AddNotes(slidePart, notesMasterPart, notes[i]);
@@ -67,7 +69,7 @@ namespace PowerPointGenerator
         /// Embeds the JPEG and fits it, aspect ratio kept, into the area below the master's title
         /// band, centred, with the title's margins on the sides and at the bottom.
         /// </summary>
-        private static void AddPicture(SlidePart slidePart, string image, SlideSize slideSize)
+        private static void AddPicture(SlidePart slidePart, string image, A.Transform2D band, SlideSize slideSize)
         {
             ImagePart imagePart = slidePart.AddImagePart(ImagePartType.Jpeg);
             using (FileStream stream = File.OpenRead(image))
@@ -75,9 +77,6 @@ namespace PowerPointGenerator
                 imagePart.FeedData(stream);
             }
 
-            Shape masterTitle = slidePart.SlideLayoutPart.SlideMasterPart.SlideMaster.CommonSlideData.ShapeTree.Elements<Shape>()
-                .First(s => s.NonVisualShapeProperties.ApplicationNonVisualDrawingProperties.PlaceholderShape?.Type?.Value == PlaceholderValues.Title);
-            A.Transform2D band = masterTitle.ShapeProperties.Transform2D;
             long left = band.Offset.X.Value, top = band.Offset.Y.Value + band.Extents.Cy.Value;
             long width = band.Extents.Cx.Value, height = slideSize.Cy.Value - top - band.Offset.Y.Value;
 
