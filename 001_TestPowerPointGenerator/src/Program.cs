@@ -18,7 +18,7 @@ namespace TestPowerPointGenerator
             PowerPointFactory pff = new PowerPointFactory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "JessicaAlba.pptx"));
 
             // Get all of the images in the folder
-            List<string> images = Directory.GetFiles(Path.Combine("..", "..", "..", "Alba"), "*.jpg").ToList();
+            List<string> images = Directory.GetFiles(Path.Combine("..", "..", "..", "Alba")).Where(f => f.EndsWith(".jpg", StringComparison.OrdinalIgnoreCase)).ToList();
 
             // Create a Title & Picture slide for each picture, without notes
             pff.CreateTitleAndImageSlides(images, null);

@@ -17,6 +17,7 @@ namespace PowerPointGenerator.Tests
             Directory.CreateDirectory(alba);
             Pictures.WriteJpeg(alba, "First", 160, 90);
             Pictures.WriteJpeg(alba, "Second", 90, 160);
+            File.Move(Pictures.WriteJpeg(alba, "Camera", 120, 120), Path.Combine(alba, "Camera.JPG"));
             string workingDirectory = Path.Combine(root, "a", "b", "c");
             Directory.CreateDirectory(workingDirectory);
             string output = Path.Combine(AppContext.BaseDirectory, "JessicaAlba.pptx");
@@ -36,7 +37,7 @@ namespace PowerPointGenerator.Tests
 
             using (PresentationDocument document = PresentationDocument.Open(output, false))
             {
-                Assert.Equal(2, document.PresentationPart.SlideParts.Count());
+                Assert.Equal(3, document.PresentationPart.SlideParts.Count());
             }
         }
     }
