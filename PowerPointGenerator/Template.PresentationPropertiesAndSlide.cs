@@ -4,14 +4,11 @@ using DocumentFormat.OpenXml;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Drawing;
 using A = DocumentFormat.OpenXml.Drawing;
-using DocumentFormat.OpenXml.Wordprocessing;
-using M = DocumentFormat.OpenXml.Math;
 using DocumentFormat.OpenXml.Office2010.Drawing;
 using DocumentFormat.OpenXml.Office2013.Drawing;
 using PIC = DocumentFormat.OpenXml.Drawing.Pictures;
 using P = DocumentFormat.OpenXml.Presentation;
 using A14 = DocumentFormat.OpenXml.Office2010.Drawing;
-using PowerPointGenerator;
 
 namespace PowerPointGenerator
 {
